@@ -33,7 +33,7 @@ if [ -z "$(mysql -N -e "SHOW TABLES FROM $db")" ]; then
   mysql --default-character-set=utf8mb4 "$db" < db/hkexpress.sql
 fi
 
-export MONO_IOMAP=all
+export MONO_IOMAP=all DOTNET_CLI_UI_LANGUAGE=en
 if [ "$mode" = test ]; then
   dotnet build tests/HKExpress.Tests.csproj -nologo -v q
   LANG=zh_CN.UTF-8 xvfb-run -a dotnet test tests/HKExpress.Tests.csproj --no-build -nologo

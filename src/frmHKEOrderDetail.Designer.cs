@@ -21,7 +21,6 @@ namespace DormeVan.WinHKExpress
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn11 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("UnitPriceWeightHKD", 10);
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn12 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("UnitPriceMeasurementRMB", 11);
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn13 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("UnitPriceMeasurementHKD", 12);
-            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn14 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 13);
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn15 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("HKEDispatchID", 14);
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn16 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("SourceHKEGoodsID", 15);
             Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
@@ -279,9 +278,6 @@ namespace DormeVan.WinHKExpress
             ultraGridColumn13.Header.Caption = "体积单价(港币)";
             ultraGridColumn13.Header.VisiblePosition = 9;
             ultraGridColumn13.Width = 90;
-            ultraGridColumn14.Header.Caption = "备注";
-            ultraGridColumn14.Header.VisiblePosition = 10;
-            ultraGridColumn14.Width = 120;
             ultraGridColumn15.Header.Caption = "$HKEDispatchID";
             ultraGridColumn15.Header.VisiblePosition = 14;
             ultraGridColumn15.Hidden = true;
@@ -302,7 +298,6 @@ namespace DormeVan.WinHKExpress
             ultraGridColumn11,
             ultraGridColumn12,
             ultraGridColumn13,
-            ultraGridColumn14,
             ultraGridColumn15,
             ultraGridColumn16});
             this.UGGoods.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
@@ -575,7 +570,7 @@ namespace DormeVan.WinHKExpress
             // 
             this.UCEIsCash.Location = new System.Drawing.Point(124, 88);
             this.UCEIsCash.Name = "UCEIsCash";
-            this.UCEIsCash.Size = new System.Drawing.Size(42, 21);
+            this.UCEIsCash.Size = new System.Drawing.Size(56, 21);
             this.UCEIsCash.TabIndex = 10;
             this.UCEIsCash.Text = "现金";
             // 

@@ -148,13 +148,13 @@ namespace Infragistics.Win.UltraWinEditors
 
         private void PlaceButtons()
         {
+            // 高度放得下两行时竖排，否则横排
             int x = 0, y = 0;
             foreach (Control rb in Controls)
             {
-                int w = TextRenderer.MeasureText(rb.Text, Font).Width + 24;
-                if (x > 0 && x + w > Width) { x = 0; y += 16 + ItemSpacingVertical; }
                 rb.Location = new System.Drawing.Point(x, y);
-                x += w + ItemSpacingHorizontal;
+                if (Height > 32) y += 16 + ItemSpacingVertical;
+                else x += TextRenderer.MeasureText(rb.Text, Font).Width + 20 + ItemSpacingHorizontal;
             }
         }
 
