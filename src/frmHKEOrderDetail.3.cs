@@ -63,10 +63,10 @@ namespace DormeVan.WinHKExpress
 		private void AddBalance(decimal amount, string coagentID, string hKEFeeTypeID, string balanceDirectionID, string moneyTypeID)
 		{
 			DataRow dr=null;
-			// Rows are matched on fee type and currency only, not on direction or customer. Fee
-			// type 000008 is added twice per currency, once as Income and once as Payout, so the
-			// second call finds the first call's row and overwrites it.
-			DataRow[] drs = dsHKEBalance.Tables["HKEBalance"].Select("HKEFeeTypeID='" + hKEFeeTypeID + "' AND MoneyTypeID='" + moneyTypeID + "'");
+			// Rows are matched on fee type, currency and direction, not on customer. Fee type
+			// 000008 is added twice per currency, once as Income and once as Payout, each in its
+			// own row.
+			DataRow[] drs = dsHKEBalance.Tables["HKEBalance"].Select("HKEFeeTypeID='" + hKEFeeTypeID + "' AND MoneyTypeID='" + moneyTypeID + "' AND BalanceDirectionID='" + balanceDirectionID + "'");
 			if(drs.Length == 0)
 			{
 				//如果为零就不加了
@@ -107,8 +107,8 @@ namespace DormeVan.WinHKExpress
 
 		/// <summary>
 		/// This rebuilds the balance rows from the fee boxes, one call per fee type and currency.
-		/// Each amount lands in the row keyed by fee type and currency, which is created, updated
-		/// or deleted as needed. The direction passed in is used only when a row is first created.
+		/// Each amount lands in the row keyed by fee type, currency and direction, which is
+		/// created, updated or deleted as needed.
 		/// </summary>
 		private void BuildBalanceFee()
 		{			
@@ -142,13 +142,11 @@ namespace DormeVan.WinHKExpress
 			AddBalance(GHelper.GetDBDecimal(UNERMBPayout.Value),		coagentID, "000009", "Payout", "RMB");
 			AddBalance(GHelper.GetDBDecimal(UNEHKDPayout.Value),		coagentID, "000009", "Payout", "HKDollar");
 			//收款
-			AddBalance(GHelper.GetDBDecimal(UNERMBIncome.Value),		GHelper.GetDBString(this.UCConsignee), "000008", "Income", "RMB");
-			AddBalance(GHelper.GetDBDecimal(UNEHKDIncome.Value),		GHelper.GetDBString(this.UCConsignee), "000008", "Income", "HKDollar");
-			// This call matches the row just written for the consignee, so the consignee Income
-			// row ends up holding the shipper as its customer. No Payout row is ever created for
-			// 000008 here.
-			AddBalance(GHelper.GetDBDecimal(UNERMBIncome.Value),		GHelper.GetDBString(this.UCShipper), "000008", "Payout", "RMB");
-			AddBalance(GHelper.GetDBDecimal(UNEHKDIncome.Value),		GHelper.GetDBString(this.UCShipper), "000008", "Payout", "HKDollar");
+			AddBalance(GHelper.GetDBDecimal(UNERMBIncome.Value),		GHelper.GetDBString(this.UCConsignee.Value), "000008", "Income", "RMB");
+			AddBalance(GHelper.GetDBDecimal(UNEHKDIncome.Value),		GHelper.GetDBString(this.UCConsignee.Value), "000008", "Income", "HKDollar");
+			// The collected amount is paid out to the shipper.
+			AddBalance(GHelper.GetDBDecimal(UNERMBIncome.Value),		GHelper.GetDBString(this.UCShipper.Value), "000008", "Payout", "RMB");
+			AddBalance(GHelper.GetDBDecimal(UNEHKDIncome.Value),		GHelper.GetDBString(this.UCShipper.Value), "000008", "Payout", "HKDollar");
 		}
 
 		private void UNERMBFreight_Click(object sender, System.EventArgs e)
