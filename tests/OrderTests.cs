@@ -241,7 +241,6 @@ namespace HKExpress.Tests
             Assert.Equal("C00001", Get<ComboBoxCoagent>(frm, "UCShipper").Value);
             Assert.Equal("张三", frm.UCShipperPic.Text);
             Assert.Equal("13800000001", frm.UTEShipperTel.Text);
-            Assert.Equal("深圳福田华强北", frm.UTEShipperAddress.Text);
             Assert.Equal(88m, Helper.GetDBDecimal(Get<UltraNumericEditor>(frm, "UNERMBFreight").Value));
             Assert.Equal(12m, Helper.GetDBDecimal(Get<UltraNumericEditor>(frm, "UNEHKDOther").Value));
             Assert.Equal(2, Helper.GetDBInt(Get<UltraNumericEditor>(frm, "UNEHwPapers").Value));
@@ -271,6 +270,7 @@ namespace HKExpress.Tests
         {
             frmHKEOrderDetail frm = NewOrder();
             Get<ComboBoxCoagent>(frm, "UCShipper").Value = "C00001";
+            Assert.Equal("深圳福田华强北", frm.UTEShipperAddress.Text);
             Assert.Equal("李四", frm.UCShipperPic.Text);
             Assert.Equal("13800000002", frm.UTEShipperTel.Text);
             frm.UCShipperPic.Text = "张三";
