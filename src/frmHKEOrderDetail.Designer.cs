@@ -568,9 +568,9 @@ namespace DormeVan.WinHKExpress
             // 
             // UCEIsCash
             // 
-            this.UCEIsCash.Location = new System.Drawing.Point(124, 88);
+            this.UCEIsCash.Location = new System.Drawing.Point(122, 88);
             this.UCEIsCash.Name = "UCEIsCash";
-            this.UCEIsCash.Size = new System.Drawing.Size(56, 21);
+            this.UCEIsCash.Size = new System.Drawing.Size(48, 21);
             this.UCEIsCash.TabIndex = 10;
             this.UCEIsCash.Text = "现金";
             // 

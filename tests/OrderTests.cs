@@ -163,7 +163,7 @@ namespace HKExpress.Tests
             Get<ComboBoxHz2Py>(frm, "UCHKEPickGoodsMode").Value = "HG00002";
             Get<ComboBoxHz2Py>(frm, "UCHKEPayMode").Value = "HP00003";
             DataGridView grid = frm.UGGoods;
-            grid.CurrentCell = grid["GoodsName", grid.Rows.Count - 1];
+            grid.CurrentCell = grid["GoodsName", grid.Rows.Add()];
             grid.BeginEdit(true);
             grid.EditingControl.Text = "电子元件";
             grid.EndEdit();
