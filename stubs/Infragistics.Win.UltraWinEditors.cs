@@ -154,7 +154,7 @@ namespace Infragistics.Win.UltraWinEditors
             {
                 rb.Location = new System.Drawing.Point(x, y);
                 if (Height > 32) y += 16 + ItemSpacingVertical;
-                else x += TextRenderer.MeasureText(rb.Text, Font).Width + 20 + ItemSpacingHorizontal;
+                else x += rb.GetPreferredSize(System.Drawing.Size.Empty).Width + ItemSpacingHorizontal;
             }
         }
 
