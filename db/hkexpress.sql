@@ -152,3 +152,47 @@ INSERT INTO HKEFeeType VALUES ('000001', '运费', NULL), ('000002', '收件费'
   ('000005', '入仓费', NULL), ('000006', '即急费', NULL), ('000007', '其它费', NULL), ('000008', '代收货款', NULL), ('000009', '垫付', NULL);
 INSERT INTO MoneyType VALUES ('RMB', '人民币', NULL), ('HKDollar', '港币', NULL);
 INSERT INTO BalanceDirection VALUES ('Income', '收入', NULL), ('Payout', '支出', NULL);
+
+-- 分拨
+CREATE TABLE HKEDispatch (
+  HKEDispatchID VARCHAR(20) PRIMARY KEY,
+  DispatchTime DATETIME,
+  DispatchOrder VARCHAR(50),
+  HKETruckID VARCHAR(20),
+  HKEDriverName VARCHAR(50),
+  HKEDriverTel VARCHAR(50),
+  UnloadPlace VARCHAR(200),
+  TotalPieces INT,
+  TotalGrossWeight DECIMAL(18,2),
+  TotalMeasurement DECIMAL(18,3),
+  HKEDispatchStatusID VARCHAR(20),
+  BeginPlaceID VARCHAR(20),
+  DeliveryPlaceID VARCHAR(20),
+  BranchID VARCHAR(20),
+  Creator VARCHAR(20),
+  CreateTime DATETIME,
+  Updater VARCHAR(20),
+  UpdateTime DATETIME,
+  Memo VARCHAR(200)
+);
+
+CREATE TABLE HKETruck (
+  HKETruckID VARCHAR(20) PRIMARY KEY,
+  NumberPlate VARCHAR(20),
+  DriverName VARCHAR(50),
+  DriverTel VARCHAR(50)
+);
+
+-- 分拨的货物：货物及其货单的列，Checked 为已在派车单上，DispatchPieces 为实发件数
+CREATE VIEW HKEVDispatchGoods AS
+SELECT g.*, o.BeginPlaceID, o.DeliveryPlaceID, o.ConsignDate, o.ShipperID, o.ConsigneeID, o.HKEPickGoodsModeID, o.HKEPayModeID,
+  o.HKDExchangeRate, o.BranchID, o.Creator, o.CreateTime, o.Updater, o.UpdateTime, o.HKEOrderStatusID,
+  g.HKEDispatchID IS NOT NULL AS Checked, g.Pieces AS DispatchPieces
+FROM HKEGoods g JOIN HKEOrder o ON o.HKEOrderID = g.HKEOrderID;
+
+INSERT INTO HKETruck VALUES ('T001', '粤B12345', '张师傅', '13800000001'), ('T002', '粤Z8888港', '李师傅', '13800000002');
+INSERT INTO RoleSecurity VALUES
+  ('Admin', 'frmHKEDispatchMng', 'HKEOrderDispatchMng', '1=1'),
+  ('Clerk', 'frmHKEDispatchMng', 'HKEOrderDispatchMng', 'BranchID=''SZ'''),
+  ('Admin', 'frmHKEDispatch', 'HKEDispatch', '1=1'),
+  ('Clerk', 'frmHKEDispatch', 'HKEDispatch', 'BranchID=''SZ''');

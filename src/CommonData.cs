@@ -67,4 +67,23 @@ namespace DormeVan.Common.Data
             AddTable("CoagentContact", "CoagentContactID", "CoagentID", "ContactName", "ContactPhone", "IsDefault:bool");
         }
     }
+
+    public class HKEDispatchData : DataSetBase
+    {
+        public HKEDispatchData()
+        {
+            AddTable("HKEDispatch", "HKEDispatchID", "DispatchTime:date", "DispatchOrder", "HKETruckID", "HKEDriverName", "HKEDriverTel",
+                "UnloadPlace", "TotalPieces:int", "TotalGrossWeight:decimal", "TotalMeasurement:decimal", "HKEDispatchStatusID",
+                "BeginPlaceID", "DeliveryPlaceID", "BranchID", "Creator", "CreateTime:date", "Updater", "UpdateTime:date", "Memo");
+        }
+    }
+
+    public class HKEDispatchGoodsData : DataSetBase
+    {
+        public HKEDispatchGoodsData()
+        {
+            AddTable("HKEGoods", "HKEGoodsID", "HKEOrderID", "HKEDispatchID", "SourceHKEGoodsID", "Pieces:int", "GrossWeight:decimal",
+                "Measurement:decimal", "Checked:bool", "DispatchPieces:int");
+        }
+    }
 }

@@ -123,6 +123,55 @@ namespace DormeVan.WinMain
         }
         #endregion
 
+        #region 分拨
+        public static string NewHKEDispatchID(string branchID)
+        {
+            return NewID("HKEDispatch", "HKEDispatchID", branchID + "D" + GetServerTime().ToString("yyMMdd"), 4, 0);
+        }
+
+        public static DataSet GetHKEDispatchByCondition(string condition)
+        {
+            return Fill(new HKEDispatchData(), "HKEDispatch", "SELECT * FROM HKEDispatch " + condition);
+        }
+
+        /// <summary>
+        /// 分拨的货物（HKEVDispatchGoods），表名为 HKEGoods 以便保存。
+        /// </summary>
+        public static DataSet GetHKEVDispatchGoodsByCondition(string condition)
+        {
+            return Fill(new HKEDispatchGoodsData(), "HKEGoods", "SELECT * FROM HKEVDispatchGoods " + condition);
+        }
+
+        public static DataSet GetHKETruckByCondition(string condition)
+        {
+            return Fill(new DataSet(), "HKETruck", "SELECT * FROM HKETruck " + condition);
+        }
+
+        /// <summary>
+        /// 保存派车单和货物：新派车单的编号已被占用时另取一个，并改在它的货物上；拆出的新货物取编号。
+        /// </summary>
+        public static bool SaveHKEDispatch(ref DataSet dsHKEDispatch, ref DataSet dsHKEGoods)
+        {
+            DataRow drDispatch = dsHKEDispatch.Tables["HKEDispatch"].Rows[0];
+            string dispatchID = GHelper.GetDBString(drDispatch["HKEDispatchID"]);
+            if (drDispatch.RowState == DataRowState.Added && Fill(new HKEDispatchData(), "HKEDispatch", "SELECT * FROM HKEDispatch WHERE HKEDispatchID=@p0", dispatchID).Tables["HKEDispatch"].Rows.Count > 0)
+            {
+                drDispatch["HKEDispatchID"] = NewHKEDispatchID(GHelper.GetDBString(drDispatch["BranchID"]));
+                foreach (DataRow dr in dsHKEGoods.Tables["HKEGoods"].Select("HKEDispatchID='" + dispatchID.Replace("'", "''") + "'"))
+                    dr["HKEDispatchID"] = drDispatch["HKEDispatchID"];
+            }
+            System.Collections.Hashtable htCount = new System.Collections.Hashtable();
+            foreach (DataRow dr in dsHKEGoods.Tables["HKEGoods"].Select("", "", DataViewRowState.Added))
+            {
+                string orderID = GHelper.GetDBString(dr["HKEOrderID"]);
+                int n = htCount.ContainsKey(orderID) ? (int)htCount[orderID] : 0;
+                dr["HKEGoodsID"] = NewID("HKEGoods", "HKEGoodsID", orderID + "G", 3, n);
+                htCount[orderID] = n + 1;
+            }
+            return Save(dsHKEDispatch.Tables["HKEDispatch"], dsHKEGoods.Tables["HKEGoods"]);
+        }
+        #endregion
+
         #region 客户
         public static DataSet GetCoagentByCondition(string condition)
         {

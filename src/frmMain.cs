@@ -72,6 +72,7 @@ namespace DormeVan.WinMain
             // 
             this.TSMIHKEDispatchMng.Name = "TSMIHKEDispatchMng";
             this.TSMIHKEDispatchMng.Text = "分拨管理";
+            this.TSMIHKEDispatchMng.Click += new System.EventHandler(this.TSMIHKEDispatchMng_Click);
             // 
             // TSMIHKEAccountNewBatch
             // 
@@ -138,6 +139,11 @@ namespace DormeVan.WinMain
         private void TSMIHKEOrderMng_Click(object sender, EventArgs e)
         {
             ShowChild(new frmHKEOrderMng());
+        }
+
+        private void TSMIHKEDispatchMng_Click(object sender, EventArgs e)
+        {
+            ShowChild(new frmHKEDispatchMng());
         }
     }
 }
