@@ -197,7 +197,6 @@ namespace DormeVan.WinHKExpress
             foreach (DataRow dr in dsQuery.Tables["HKEGoods"].Rows)
                 if (dtGoods.Select("HKEGoodsID='" + GHelper.GetDBString(dr["HKEGoodsID"]).Replace("'", "''") + "'").Length == 0)
                     dtGoods.ImportRow(dr);
-            LoadUGGoodsDetail();
         }
 
         private void UOSTimeManner_ValueChanged(object sender, System.EventArgs e)

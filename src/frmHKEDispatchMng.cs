@@ -810,7 +810,7 @@ namespace DormeVan.WinHKExpress
             if (GHelper.GetDBString(this.UOSTimeManner.Value) == "All")
                 strDt = "1=1";
             else
-                strDt = string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'", "DispatchTime", this.UDTEBeginDate.Value, this.UDTEEndDate.Value);
+                strDt = string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd} 23:59:59'", "DispatchTime", this.UDTEBeginDate.Value, this.UDTEEndDate.Value);
             
             if (this.UCBeginPlace.SelectedRow == null)
                 strBeginPlace = "1=1";
