@@ -152,3 +152,28 @@ INSERT INTO HKEFeeType VALUES ('000001', '运费', NULL), ('000002', '收件费'
   ('000005', '入仓费', NULL), ('000006', '即急费', NULL), ('000007', '其它费', NULL), ('000008', '代收货款', NULL), ('000009', '垫付', NULL);
 INSERT INTO MoneyType VALUES ('RMB', '人民币', NULL), ('HKDollar', '港币', NULL);
 INSERT INTO BalanceDirection VALUES ('Income', '收入', NULL), ('Payout', '支出', NULL);
+
+-- 账单
+CREATE TABLE HKEAccount (
+  HKEAccountID VARCHAR(20) PRIMARY KEY,
+  CoagentID VARCHAR(20),
+  BranchID VARCHAR(20),
+  AccountDesc VARCHAR(200),
+  RMBAmount DECIMAL(18,2),
+  HKDAmount DECIMAL(18,2),
+  Creator VARCHAR(20),
+  CreateTime DATETIME
+);
+
+-- 收付记入的账单，未记账时为空
+ALTER TABLE HKEBalance ADD HKEAccountID VARCHAR(20);
+
+-- 批量生成账单：收付及其货单
+CREATE VIEW VCCoagentAccount AS
+SELECT b.HKEBalanceID, b.HKEOrderID, o.ConsignDate, b.CoagentID, b.HKEFeeTypeID, b.MoneyTypeID, b.BalanceDirectionID, b.Amount,
+  o.BeginPlaceID, o.DeliveryPlaceID, o.HKEPayModeID, o.BranchID, o.IsCash, o.HKEOrderStatusID, b.HKEAccountID
+FROM HKEBalance b JOIN HKEOrder o ON o.HKEOrderID = b.HKEOrderID;
+
+INSERT INTO RoleSecurity VALUES
+  ('Admin', 'frmHKEAccountNewBatch', 'HKEAccountNewBatch', '1=1'),
+  ('Clerk', 'frmHKEAccountNewBatch', 'HKEAccountNewBatch', 'BranchID=''SZ''');

@@ -47,7 +47,16 @@ namespace DormeVan.Common.Data
         public HKEBalanceData()
         {
             AddTable("HKEBalance", "HKEBalanceID", "HKEOrderID", "CoagentID", "HKEFeeTypeID", "MoneyTypeID", "BalanceDirectionID",
-                "Amount:decimal", "BalanceStatusID", "BranchID", "CreateID", "CreateTime:date", "UpdateID", "UpdateTime:date");
+                "Amount:decimal", "BalanceStatusID", "BranchID", "CreateID", "CreateTime:date", "UpdateID", "UpdateTime:date", "HKEAccountID");
+        }
+    }
+
+    public class HKEAccountData : DataSetBase
+    {
+        public HKEAccountData()
+        {
+            AddTable("HKEAccount", "HKEAccountID", "CoagentID", "BranchID", "AccountDesc", "RMBAmount:decimal", "HKDAmount:decimal",
+                "Creator", "CreateTime:date");
         }
     }
 

@@ -140,5 +140,28 @@ namespace DormeVan.WinMain
             return Save(dsCoagent.Tables["Coagent"]);
         }
         #endregion
+
+        #region 账单
+        public static DataSet GetVCCoagentAccountByCondition(string condition)
+        {
+            return Fill(new DataSet(), "VCCoagentAccount", "SELECT * FROM VCCoagentAccount " + condition);
+        }
+
+        /// <summary>
+        /// 保存账单：新账单取编号 (AC 加日期加流水号)，并记在同一客户的收付上。
+        /// </summary>
+        public static bool SaveHKEAccount(ref DataSet dsHKEAccount, ref DataSet dsHKEBalance)
+        {
+            string prefix = "AC" + GetServerTime().ToString("yyMMdd");
+            int n = 0;
+            foreach (DataRow dr in dsHKEAccount.Tables["HKEAccount"].Select("", "", DataViewRowState.Added))
+            {
+                dr["HKEAccountID"] = NewID("HKEAccount", "HKEAccountID", prefix, 4, n++);
+                foreach (DataRow drBalance in dsHKEBalance.Tables["HKEBalance"].Select("CoagentID='" + GHelper.GetDBString(dr["CoagentID"]).Replace("'", "''") + "'"))
+                    drBalance["HKEAccountID"] = dr["HKEAccountID"];
+            }
+            return Save(dsHKEAccount.Tables["HKEAccount"], dsHKEBalance.Tables["HKEBalance"]);
+        }
+        #endregion
     }
 }

@@ -77,6 +77,7 @@ namespace DormeVan.WinMain
             // 
             this.TSMIHKEAccountNewBatch.Name = "TSMIHKEAccountNewBatch";
             this.TSMIHKEAccountNewBatch.Text = "批量生成账单";
+            this.TSMIHKEAccountNewBatch.Click += new System.EventHandler(this.TSMIHKEAccountNewBatch_Click);
             // 
             // TSMIWindow
             // 
@@ -138,6 +139,11 @@ namespace DormeVan.WinMain
         private void TSMIHKEOrderMng_Click(object sender, EventArgs e)
         {
             ShowChild(new frmHKEOrderMng());
+        }
+
+        private void TSMIHKEAccountNewBatch_Click(object sender, EventArgs e)
+        {
+            ShowChild(new frmHKEAccountNewBatch());
         }
     }
 }
