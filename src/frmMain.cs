@@ -78,6 +78,7 @@ namespace DormeVan.WinMain
             // 
             this.TSMIHKEAccountNewBatch.Name = "TSMIHKEAccountNewBatch";
             this.TSMIHKEAccountNewBatch.Text = "批量生成账单";
+            this.TSMIHKEAccountNewBatch.Click += new System.EventHandler(this.TSMIHKEAccountNewBatch_Click);
             // 
             // TSMIWindow
             // 
@@ -144,6 +145,11 @@ namespace DormeVan.WinMain
         private void TSMIHKEDispatchMng_Click(object sender, EventArgs e)
         {
             ShowChild(new frmHKEDispatchMng());
+        }
+
+        private void TSMIHKEAccountNewBatch_Click(object sender, EventArgs e)
+        {
+            ShowChild(new frmHKEAccountNewBatch());
         }
     }
 }
