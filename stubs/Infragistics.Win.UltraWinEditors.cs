@@ -91,7 +91,7 @@ namespace Infragistics.Win.UltraWinEditors
 
     public class UltraCheckEditor : CheckBox, ISupportInitialize
     {
-        public Appearance Appearance { get; set; } = new Appearance();
+        public new Appearance Appearance { get; set; } = new Appearance();
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -137,7 +137,6 @@ namespace Infragistics.Win.UltraWinEditors
             {
                 RadioButton rb = new RadioButton();
                 rb.Text = Items[i].DisplayText;
-                rb.AutoSize = true;
                 rb.Checked = i == checkedIndex;
                 int index = i;
                 rb.CheckedChanged += delegate { if (rb.Checked) CheckedIndex = index; };
@@ -148,13 +147,14 @@ namespace Infragistics.Win.UltraWinEditors
 
         private void PlaceButtons()
         {
-            // 高度放得下两行时竖排，否则横排
+            // 高度放得下两行时竖排，否则横排、各占一份宽度
             int x = 0, y = 0;
             foreach (Control rb in Controls)
             {
                 rb.Location = new System.Drawing.Point(x, y);
+                rb.Size = new System.Drawing.Size(Height > 32 ? Width : Width / Controls.Count, 16);
                 if (Height > 32) y += 16 + ItemSpacingVertical;
-                else x += rb.GetPreferredSize(System.Drawing.Size.Empty).Width + ItemSpacingHorizontal;
+                else x += Width / Controls.Count;
             }
         }
 
