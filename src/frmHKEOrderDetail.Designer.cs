@@ -254,9 +254,10 @@ namespace DormeVan.WinHKExpress
             ultraGridColumn5.Header.Caption = "件数";
             ultraGridColumn5.Header.VisiblePosition = 2;
             ultraGridColumn5.Width = 50;
+            ultraGridColumn6.CellActivation = Infragistics.Win.UltraWinGrid.Activation.ActivateOnly;
             ultraGridColumn6.Header.Caption = "原件数";
             ultraGridColumn6.Header.VisiblePosition = 13;
-            ultraGridColumn6.Hidden = true;
+            ultraGridColumn6.Width = 50;
             ultraGridColumn7.Header.Caption = "毛重";
             ultraGridColumn7.Header.VisiblePosition = 3;
             ultraGridColumn7.Width = 60;

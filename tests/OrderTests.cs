@@ -133,8 +133,9 @@ namespace HKExpress.Tests
         }
 
         [Fact]
-        public void SetHidesColumnsAndCloseClosesTheList()
+        public void SetExportAndCloseWorkOnTheList()
         {
+            AddOrder("O1", "HK", "Normal", (string)null);
             frmHKEOrderMng mng = OpenOrderMng();
             Click(mng, "UBQuery");
             OnDialog<Form>(f =>
@@ -145,6 +146,17 @@ namespace HKExpress.Tests
             });
             Click(mng, "UBSet");
             Assert.True(Get<UltraGrid>(mng, "UGOrder").DisplayLayout.Bands[0].Columns["HKEOrderID"].Hidden);
+
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".csv");
+            OnSaveFile(path);
+            Click(mng, "UBExport");
+            string[] lines = System.IO.File.ReadAllLines(path);
+            Assert.StartsWith("\"始发站\"", lines[0]);
+            Assert.DoesNotContain("货单号", lines[0]);
+            Assert.Contains("\"华强电子\"", lines[1]);
+            Assert.Equal("导出成功!", Messages[0]);
+            System.IO.File.Delete(path);
+
             Click(mng, "UBClose");
             Assert.DoesNotContain(mng, Main.MdiChildren);
         }

@@ -86,6 +86,17 @@ namespace HKExpress.Tests
             dialogActions[typeof(T)] = f => action((T)f);
         }
 
+        /// <summary>Answers the next save-file dialog with that path.</summary>
+        protected void OnSaveFile(string path)
+        {
+            dialogActions[typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic)] = f =>
+            {
+                object dialog = Get<object>(f, "owner");
+                Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
+                Get<Button>(dialog, "openSaveButton").PerformClick();
+            };
+        }
+
         private void AnswerDialogs(object sender, EventArgs e)
         {
             foreach (Form f in new List<Form>(OpenForms()))
