@@ -198,7 +198,6 @@ namespace DormeVan.WinHKExpress
             DataColumn dcChecked = new DataColumn("Checked", typeof(bool));
             dcChecked.DefaultValue = false;
             dsVCCoagentAccount.Tables["VCCoagentAccount"].Columns.Add(dcChecked);
-            dcChecked.SetOrdinal(0);
 
             UGList.DataSource = dsVCCoagentAccount.Tables["VCCoagentAccount"].DefaultView;
             UGList.DataBind();

@@ -151,7 +151,7 @@ namespace HKExpress.Tests
             OnSaveFile(path);
             Click(mng, "UBExport");
             string[] lines = System.IO.File.ReadAllLines(path);
-            Assert.StartsWith("\"始发站\"", lines[0]);
+            Assert.StartsWith("\"货物编号\",\"始发站\"", lines[0]);
             Assert.DoesNotContain("货单号", lines[0]);
             Assert.Contains("\"华强电子\"", lines[1]);
             Assert.Equal("导出成功!", Messages[0]);
