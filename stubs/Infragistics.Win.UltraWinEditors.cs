@@ -13,7 +13,6 @@ namespace Infragistics.Win.UltraWinEditors
     {
         public Appearance Appearance { get; set; } = new Appearance();
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
-        public object Value { get { return Text; } set { Text = Convert.ToString(value); } }
         public void BeginInit() { }
         public void EndInit() { }
     }
