@@ -158,9 +158,8 @@ namespace DormeVan.WinHKExpress
             this.UNEDocPapers.Value = drHKEOrder["DocPapers"];
 
             // Each balance row goes to one fee box, chosen by currency and fee type. Any currency
-            // other than "RMB" goes into the HKD boxes. Fee types that have no case here,
-            // including "000004", are not shown. If two rows share the same currency and fee type,
-            // the later one wins.
+            // other than "RMB" goes into the HKD boxes. Fee types that have no case here are not
+            // shown. If two rows share the same currency and fee type, the later one wins.
             foreach (DataRow dr in dsHKEBalance.Tables["HKEBalance"].Rows)
             {
                 string MoneyTypeID = GHelper.GetDBString(dr["MoneyTypeID"]);
@@ -178,6 +177,9 @@ namespace DormeVan.WinHKExpress
                             break;
                         case "000003":
                             this.UNERMBSend.Value = GHelper.GetDBString(dr["Amount"]);
+                            break;
+                        case "000004":
+                            this.UNERMBLS.Value = GHelper.GetDBString(dr["Amount"]);
                             break;
                         case "000005":
                             this.UNERMBStore.Value = GHelper.GetDBString(dr["Amount"]);
@@ -212,6 +214,9 @@ namespace DormeVan.WinHKExpress
                         case "000003":
                             this.UNEHKDSend.Value = GHelper.GetDBString(dr["Amount"]);
                             break;
+                        case "000004":
+                            this.UNEHKDLS.Value = GHelper.GetDBString(dr["Amount"]);
+                            break;
                         case "000005":
                             this.UNEHKDStore.Value = GHelper.GetDBString(dr["Amount"]);
                             break;
@@ -243,11 +248,11 @@ namespace DormeVan.WinHKExpress
             drHKEOrder["DeliveryPlaceID"] = Helper.GetControlValue(this.UCDeliveryPlace);
             drHKEOrder["ConsignDate"] = Helper.GetControlValue(this.UDTEConsignDate);
             drHKEOrder["ShipperID"] = Helper.GetControlValue(this.UCShipper);
-            drHKEOrder["ShipperPic"] = Helper.GetControlValue(this.UCShipperPic);
+            drHKEOrder["ShipperPic"] = this.UCShipperPic.Text;
             drHKEOrder["ShipperTel"] = Helper.GetControlValue(this.UTEShipperTel);
             drHKEOrder["ShipperAddress"] = Helper.GetControlValue(this.UTEShipperAddress);
             drHKEOrder["ConsigneeID"] = Helper.GetControlValue(this.UCConsignee);
-            drHKEOrder["ConsigneePic"] = Helper.GetControlValue(this.UCConsigneePic);
+            drHKEOrder["ConsigneePic"] = this.UCConsigneePic.Text;
             drHKEOrder["ConsigneeTel"] = Helper.GetControlValue(this.UTEConsigneeTel);
             drHKEOrder["ConsigneeAddress"] = Helper.GetControlValue(this.UTEConsigneeAddress);
             drHKEOrder["HKEPickGoodsModeID"] = Helper.GetControlValue(this.UCHKEPickGoodsMode);
@@ -356,6 +361,7 @@ namespace DormeVan.WinHKExpress
                         this.UNEHKDFreight.Value = 0;
                         this.UNEHKDHurry.Value = 0;
                         this.UNEHKDIncome.Value = 0;
+                        this.UNEHKDLS.Value = 0;
                         this.UNEHKDOther.Value = 0;
                         this.UNEHKDPayout.Value = 0;
                         this.UNEHKDPickGoods.Value = 0;
@@ -365,6 +371,7 @@ namespace DormeVan.WinHKExpress
                         this.UNERMBFreight.Value = 0;
                         this.UNERMBHurry.Value = 0;
                         this.UNERMBIncome.Value = 0;
+                        this.UNERMBLS.Value = 0;
                         this.UNERMBOther.Value = 0;
                         this.UNERMBPayout.Value = 0;
                         this.UNERMBPickGoods.Value = 0;

@@ -106,9 +106,9 @@ namespace DormeVan.WinHKExpress
 		}
 
 		/// <summary>
-		/// This rebuilds the balance rows from the fee boxes, one call per fee type and currency.
-		/// Each amount lands in the row keyed by fee type, currency and direction, which is
-		/// created, updated or deleted as needed.
+		/// This rebuilds the balance rows from the fee boxes, one call per fee type, currency and
+		/// direction. Each amount lands in the row keyed by fee type, currency and direction, which
+		/// is created, updated or deleted as needed.
 		/// </summary>
 		private void BuildBalanceFee()
 		{			
@@ -129,6 +129,9 @@ namespace DormeVan.WinHKExpress
 			//送货费
 			AddBalance(GHelper.GetDBDecimal(UNERMBSend.Value),			coagentID, "000003", "Income", "RMB");
 			AddBalance(GHelper.GetDBDecimal(UNEHKDSend.Value),			coagentID, "000003", "Income", "HKDollar");
+			//临时费
+			AddBalance(GHelper.GetDBDecimal(UNERMBLS.Value),			coagentID, "000004", "Income", "RMB");
+			AddBalance(GHelper.GetDBDecimal(UNEHKDLS.Value),			coagentID, "000004", "Income", "HKDollar");
 			//仓储费
 			AddBalance(GHelper.GetDBDecimal(UNERMBStore.Value),			coagentID, "000005", "Income", "RMB");
 			AddBalance(GHelper.GetDBDecimal(UNEHKDStore.Value),			coagentID, "000005", "Income", "HKDollar");
@@ -363,12 +366,13 @@ namespace DormeVan.WinHKExpress
 
 		private void UNERMBFreight_ValueChanged(object sender, System.EventArgs e)
 		{
-			// The total covers freight, pickup, delivery, storage, urgent and other fees. It
-			// leaves out the payout, collection and LS boxes. The same sum is repeated in every
+			// The total covers freight, pickup, delivery, temporary (LS), storage, urgent and other
+			// fees. It leaves out the payout and collection boxes. The same sum is repeated in every
 			// RMB ValueChanged handler, so a new fee box must be added to each copy.
 			this.UNERMBAll.Value = GHelper.GetDBDecimal(this.UNERMBFreight.Value) +
 				GHelper.GetDBDecimal(this.UNERMBPickGoods.Value) + 
 				GHelper.GetDBDecimal(this.UNERMBSend.Value) + 
+				GHelper.GetDBDecimal(this.UNERMBLS.Value) + 
 				GHelper.GetDBDecimal(this.UNERMBStore.Value) +
 				GHelper.GetDBDecimal(this.UNERMBHurry.Value) + 
 				GHelper.GetDBDecimal(this.UNERMBOther.Value);
@@ -379,6 +383,7 @@ namespace DormeVan.WinHKExpress
 			this.UNERMBAll.Value = GHelper.GetDBDecimal(this.UNERMBFreight.Value) +
 				GHelper.GetDBDecimal(this.UNERMBPickGoods.Value) + 
 				GHelper.GetDBDecimal(this.UNERMBSend.Value) + 
+				GHelper.GetDBDecimal(this.UNERMBLS.Value) + 
 				GHelper.GetDBDecimal(this.UNERMBStore.Value) +
 				GHelper.GetDBDecimal(this.UNERMBHurry.Value) + 
 				GHelper.GetDBDecimal(this.UNERMBOther.Value);
@@ -389,6 +394,7 @@ namespace DormeVan.WinHKExpress
 			this.UNERMBAll.Value = GHelper.GetDBDecimal(this.UNERMBFreight.Value) +
 				GHelper.GetDBDecimal(this.UNERMBPickGoods.Value) + 
 				GHelper.GetDBDecimal(this.UNERMBSend.Value) + 
+				GHelper.GetDBDecimal(this.UNERMBLS.Value) + 
 				GHelper.GetDBDecimal(this.UNERMBStore.Value) +
 				GHelper.GetDBDecimal(this.UNERMBHurry.Value) + 
 				GHelper.GetDBDecimal(this.UNERMBOther.Value);
@@ -399,6 +405,7 @@ namespace DormeVan.WinHKExpress
 			this.UNERMBAll.Value = GHelper.GetDBDecimal(this.UNERMBFreight.Value) +
 				GHelper.GetDBDecimal(this.UNERMBPickGoods.Value) + 
 				GHelper.GetDBDecimal(this.UNERMBSend.Value) + 
+				GHelper.GetDBDecimal(this.UNERMBLS.Value) + 
 				GHelper.GetDBDecimal(this.UNERMBStore.Value) +
 				GHelper.GetDBDecimal(this.UNERMBHurry.Value) + 
 				GHelper.GetDBDecimal(this.UNERMBOther.Value);
@@ -409,6 +416,7 @@ namespace DormeVan.WinHKExpress
 			this.UNERMBAll.Value = GHelper.GetDBDecimal(this.UNERMBFreight.Value) +
 				GHelper.GetDBDecimal(this.UNERMBPickGoods.Value) + 
 				GHelper.GetDBDecimal(this.UNERMBSend.Value) + 
+				GHelper.GetDBDecimal(this.UNERMBLS.Value) + 
 				GHelper.GetDBDecimal(this.UNERMBStore.Value) +
 				GHelper.GetDBDecimal(this.UNERMBHurry.Value) + 
 				GHelper.GetDBDecimal(this.UNERMBOther.Value);
@@ -419,6 +427,7 @@ namespace DormeVan.WinHKExpress
 			this.UNERMBAll.Value = GHelper.GetDBDecimal(this.UNERMBFreight.Value) +
 				GHelper.GetDBDecimal(this.UNERMBPickGoods.Value) + 
 				GHelper.GetDBDecimal(this.UNERMBSend.Value) + 
+				GHelper.GetDBDecimal(this.UNERMBLS.Value) + 
 				GHelper.GetDBDecimal(this.UNERMBStore.Value) +
 				GHelper.GetDBDecimal(this.UNERMBHurry.Value) + 
 				GHelper.GetDBDecimal(this.UNERMBOther.Value);
@@ -429,6 +438,7 @@ namespace DormeVan.WinHKExpress
 			this.UNERMBAll.Value = GHelper.GetDBDecimal(this.UNERMBFreight.Value) +
 				GHelper.GetDBDecimal(this.UNERMBPickGoods.Value) + 
 				GHelper.GetDBDecimal(this.UNERMBSend.Value) + 
+				GHelper.GetDBDecimal(this.UNERMBLS.Value) + 
 				GHelper.GetDBDecimal(this.UNERMBStore.Value) +
 				GHelper.GetDBDecimal(this.UNERMBHurry.Value) + 
 				GHelper.GetDBDecimal(this.UNERMBOther.Value);
@@ -436,11 +446,12 @@ namespace DormeVan.WinHKExpress
 
 		private void UNEHKDFreight_ValueChanged(object sender, System.EventArgs e)
 		{
-			// This is the HKD counterpart of the RMB total, with the same six fees and the same
+			// This is the HKD counterpart of the RMB total, with the same seven fees and the same
 			// rule to keep every copy in step.
 			this.UNEHKDAll.Value = GHelper.GetDBDecimal(this.UNEHKDFreight.Value) +
 				GHelper.GetDBDecimal(this.UNEHKDPickGoods.Value) + 
 				GHelper.GetDBDecimal(this.UNEHKDSend.Value) + 
+				GHelper.GetDBDecimal(this.UNEHKDLS.Value) + 
 				GHelper.GetDBDecimal(this.UNEHKDStore.Value) +
 				GHelper.GetDBDecimal(this.UNEHKDHurry.Value) + 
 				GHelper.GetDBDecimal(this.UNEHKDOther.Value);
@@ -451,6 +462,7 @@ namespace DormeVan.WinHKExpress
 			this.UNEHKDAll.Value = GHelper.GetDBDecimal(this.UNEHKDFreight.Value) +
 				GHelper.GetDBDecimal(this.UNEHKDPickGoods.Value) + 
 				GHelper.GetDBDecimal(this.UNEHKDSend.Value) + 
+				GHelper.GetDBDecimal(this.UNEHKDLS.Value) + 
 				GHelper.GetDBDecimal(this.UNEHKDStore.Value) +
 				GHelper.GetDBDecimal(this.UNEHKDHurry.Value) + 
 				GHelper.GetDBDecimal(this.UNEHKDOther.Value);
@@ -461,6 +473,7 @@ namespace DormeVan.WinHKExpress
 			this.UNEHKDAll.Value = GHelper.GetDBDecimal(this.UNEHKDFreight.Value) +
 				GHelper.GetDBDecimal(this.UNEHKDPickGoods.Value) + 
 				GHelper.GetDBDecimal(this.UNEHKDSend.Value) + 
+				GHelper.GetDBDecimal(this.UNEHKDLS.Value) + 
 				GHelper.GetDBDecimal(this.UNEHKDStore.Value) +
 				GHelper.GetDBDecimal(this.UNEHKDHurry.Value) + 
 				GHelper.GetDBDecimal(this.UNEHKDOther.Value);
@@ -471,6 +484,7 @@ namespace DormeVan.WinHKExpress
 			this.UNEHKDAll.Value = GHelper.GetDBDecimal(this.UNEHKDFreight.Value) +
 				GHelper.GetDBDecimal(this.UNEHKDPickGoods.Value) + 
 				GHelper.GetDBDecimal(this.UNEHKDSend.Value) + 
+				GHelper.GetDBDecimal(this.UNEHKDLS.Value) + 
 				GHelper.GetDBDecimal(this.UNEHKDStore.Value) +
 				GHelper.GetDBDecimal(this.UNEHKDHurry.Value) + 
 				GHelper.GetDBDecimal(this.UNEHKDOther.Value);
@@ -481,6 +495,7 @@ namespace DormeVan.WinHKExpress
 			this.UNEHKDAll.Value = GHelper.GetDBDecimal(this.UNEHKDFreight.Value) +
 				GHelper.GetDBDecimal(this.UNEHKDPickGoods.Value) + 
 				GHelper.GetDBDecimal(this.UNEHKDSend.Value) + 
+				GHelper.GetDBDecimal(this.UNEHKDLS.Value) + 
 				GHelper.GetDBDecimal(this.UNEHKDStore.Value) +
 				GHelper.GetDBDecimal(this.UNEHKDHurry.Value) + 
 				GHelper.GetDBDecimal(this.UNEHKDOther.Value);
@@ -491,6 +506,7 @@ namespace DormeVan.WinHKExpress
 			this.UNEHKDAll.Value = GHelper.GetDBDecimal(this.UNEHKDFreight.Value) +
 				GHelper.GetDBDecimal(this.UNEHKDPickGoods.Value) + 
 				GHelper.GetDBDecimal(this.UNEHKDSend.Value) + 
+				GHelper.GetDBDecimal(this.UNEHKDLS.Value) + 
 				GHelper.GetDBDecimal(this.UNEHKDStore.Value) +
 				GHelper.GetDBDecimal(this.UNEHKDHurry.Value) + 
 				GHelper.GetDBDecimal(this.UNEHKDOther.Value);
@@ -501,6 +517,7 @@ namespace DormeVan.WinHKExpress
 			this.UNEHKDAll.Value = GHelper.GetDBDecimal(this.UNEHKDFreight.Value) +
 				GHelper.GetDBDecimal(this.UNEHKDPickGoods.Value) + 
 				GHelper.GetDBDecimal(this.UNEHKDSend.Value) + 
+				GHelper.GetDBDecimal(this.UNEHKDLS.Value) + 
 				GHelper.GetDBDecimal(this.UNEHKDStore.Value) +
 				GHelper.GetDBDecimal(this.UNEHKDHurry.Value) + 
 				GHelper.GetDBDecimal(this.UNEHKDOther.Value);

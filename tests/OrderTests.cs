@@ -26,7 +26,7 @@ namespace HKExpress.Tests
         {
             Exec(@"INSERT INTO HKEOrder (HKEOrderID, BeginPlaceID, DeliveryPlaceID, ConsignDate, ShipperID, ShipperPic, ShipperTel, ConsigneeID,
                 HKEPickGoodsModeID, HKEPayModeID, HKDExchangeRate, BranchID, Creator, CreateTime, HKEOrderStatusID, IsCash, HwPapers)
-                VALUES (@p0, 'HK', 'SZ', NOW(), 'C00001', 'CC000001', '13800000001', 'C00002', 'HG00001', 'HP00001', 0.92, @p1, 'OP001', NOW(), @p2, 0, 2)",
+                VALUES (@p0, 'HK', 'SZ', NOW(), 'C00001', '张三', '13800000001', 'C00002', 'HG00001', 'HP00001', 0.92, @p1, 'OP001', NOW(), @p2, 0, 2)",
                 id, branch, status);
             for (int i = 0; i < goodsDispatchIDs.Length; i++)
                 Exec(@"INSERT INTO HKEGoods (HKEGoodsID, HKEOrderID, HKEDispatchID, SourceHKEGoodsID, GoodsName, GoodsMarkNo, Pieces, OriginalPieces, GrossWeight)
@@ -49,6 +49,19 @@ namespace HKExpress.Tests
         private static void Leave(Control control)
         {
             typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>Types a line into the grid's new-row line as a user does: cell by cell, each left with Tab.</summary>
+        private static void TypeGoodsLine(DataGridView grid, params string[] columnsAndTexts)
+        {
+            int row = grid.NewRowIndex;
+            for (int i = 0; i < columnsAndTexts.Length; i += 2)
+            {
+                grid.CurrentCell = grid[columnsAndTexts[i], row];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = columnsAndTexts[i + 1];
+                typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { System.Windows.Forms.Keys.Tab });
+            }
         }
 
         private frmHKEOrderDetail NewOrder()
@@ -174,23 +187,15 @@ namespace HKExpress.Tests
             Get<ComboBoxCoagent>(frm, "UCConsignee").Value = "C00002";
             Get<ComboBoxHz2Py>(frm, "UCHKEPickGoodsMode").Value = "HG00002";
             Get<ComboBoxHz2Py>(frm, "UCHKEPayMode").Value = "HP00003";
-            DataGridView grid = frm.UGGoods;
-            grid.CurrentCell = grid["GoodsName", grid.Rows.Add()];
-            grid.BeginEdit(true);
-            grid.EditingControl.Text = "电子元件";
-            grid.EndEdit();
-            UltraGridRow goods = frm.UGGoods.Rows[0];
-            goods.Cells["Pieces"].Value = 4;
-            goods.Cells["GrossWeight"].Value = 10;
-            goods.Cells["UnitPriceWeightRMB"].Value = 2.5;
-            goods.Cells["Measurement"].Value = 3;
-            goods.Cells["UnitPriceMeasurementRMB"].Value = 4;
-            goods.Cells["UnitPriceWeightHKD"].Value = 3;
+            TypeGoodsLine(frm.UGGoods, "GoodsName", "电子元件", "Pieces", "4", "GrossWeight", "10", "UnitPriceWeightRMB", "2.5",
+                "Measurement", "3", "UnitPriceMeasurementRMB", "4", "UnitPriceWeightHKD", "3");
+            TypeGoodsLine(frm.UGGoods, "GoodsMarkNo", "ACM-02", "Pieces", "1");
             Assert.Equal(37m, Helper.GetDBDecimal(Get<UltraNumericEditor>(frm, "UNERMBFreight").Value));
             Assert.Equal(30m, Helper.GetDBDecimal(Get<UltraNumericEditor>(frm, "UNEHKDFreight").Value));
             Get<UltraNumericEditor>(frm, "UNERMBSend").Value = 50;
+            Get<UltraNumericEditor>(frm, "UNERMBLS").Value = 7;
             Get<UltraNumericEditor>(frm, "UNERMBIncome").Value = 1000;
-            Assert.Equal(87m, Helper.GetDBDecimal(Get<UltraNumericEditor>(frm, "UNERMBAll").Value));
+            Assert.Equal(94m, Helper.GetDBDecimal(Get<UltraNumericEditor>(frm, "UNERMBAll").Value));
 
             ConfirmAnswer = DialogResult.No;
             Click(frm, "UBSave");
@@ -200,11 +205,14 @@ namespace HKExpress.Tests
             DataRow order = Query("SELECT * FROM HKEOrder WHERE HKEOrderID=@p0", id).Rows[0];
             Assert.Equal("C00001", order["ShipperID"]);
             Assert.Equal("HK", order["BranchID"]);
-            DataRow g = Query("SELECT * FROM HKEGoods WHERE HKEOrderID=@p0", id).Rows[0];
-            Assert.Equal(g["HKEGoodsID"], g["SourceHKEGoodsID"]);
-            Assert.Equal(4, g["OriginalPieces"]);
+            DataTable goods = Query("SELECT * FROM HKEGoods WHERE HKEOrderID=@p0 ORDER BY HKEGoodsID", id);
+            Assert.Equal(goods.Rows[0]["HKEGoodsID"], goods.Rows[0]["SourceHKEGoodsID"]);
+            Assert.Equal("电子元件", goods.Rows[0]["GoodsName"]);
+            Assert.Equal(4, goods.Rows[0]["OriginalPieces"]);
+            Assert.Equal(10m, goods.Rows[0]["GrossWeight"]);
+            Assert.Equal("ACM-02", goods.Rows[1]["GoodsMarkNo"]);
             DataTable balances = Query("SELECT CONCAT(HKEFeeTypeID, ' ', MoneyTypeID, ' ', BalanceDirectionID, ' ', CoagentID, ' ', Amount) AS B FROM HKEBalance WHERE HKEOrderID=@p0 ORDER BY B", id);
-            Assert.Equal(new[] { "000001 HKDollar Income C00002 30.00", "000001 RMB Income C00002 37.00", "000003 RMB Income C00002 50.00",
+            Assert.Equal(new[] { "000001 HKDollar Income C00002 30.00", "000001 RMB Income C00002 37.00", "000003 RMB Income C00002 50.00", "000004 RMB Income C00002 7.00",
                 "000008 RMB Income C00002 1000.00", "000008 RMB Payout C00001 1000.00" }, Column(balances));
         }
 
@@ -232,6 +240,7 @@ namespace HKExpress.Tests
             Assert.Equal(0, Query("SELECT * FROM HKEOrder").Rows.Count);
 
             Get<UltraNumericEditor>(frm, "UNEHKDStore").Value = 20;
+            Get<UltraNumericEditor>(frm, "UNEHKDLS").Value = 3;
             string first = frm.UTEHKEOrderID.Text;
             Click(frm, "UBSave");
             Assert.Equal(1, Query("SELECT * FROM HKEBalance WHERE HKEFeeTypeID='000005' AND Amount=20").Rows.Count);
@@ -239,6 +248,7 @@ namespace HKExpress.Tests
             Assert.NotEqual(first, frm.UTEHKEOrderID.Text);
             Assert.Null(Get<ComboBoxCoagent>(frm, "UCShipper").Value);
             Assert.Equal(0m, Helper.GetDBDecimal(Get<UltraNumericEditor>(frm, "UNEHKDStore").Value));
+            Assert.Equal(0m, Helper.GetDBDecimal(Get<UltraNumericEditor>(frm, "UNEHKDLS").Value));
             Assert.Equal(0, frm.UGGoods.Rows.Count);
         }
 
@@ -247,7 +257,8 @@ namespace HKExpress.Tests
         {
             AddOrder("O3", "HK", "Normal", "D1", null);
             Exec(@"INSERT INTO HKEBalance (HKEBalanceID, HKEOrderID, CoagentID, HKEFeeTypeID, MoneyTypeID, BalanceDirectionID, Amount)
-                VALUES ('B1', 'O3', 'C00001', '000001', 'RMB', 'Income', 88), ('B2', 'O3', 'C00001', '000007', 'HKDollar', 'Income', 12)");
+                VALUES ('B1', 'O3', 'C00001', '000001', 'RMB', 'Income', 88), ('B2', 'O3', 'C00001', '000007', 'HKDollar', 'Income', 12),
+                ('B3', 'O3', 'C00001', '000004', 'HKDollar', 'Income', 5)");
             frmHKEOrderDetail frm = FollowOrder("O3");
             Assert.Equal("货单(O3)", frm.Text);
             Assert.Equal("C00001", Get<ComboBoxCoagent>(frm, "UCShipper").Value);
@@ -255,6 +266,8 @@ namespace HKExpress.Tests
             Assert.Equal("13800000001", frm.UTEShipperTel.Text);
             Assert.Equal(88m, Helper.GetDBDecimal(Get<UltraNumericEditor>(frm, "UNERMBFreight").Value));
             Assert.Equal(12m, Helper.GetDBDecimal(Get<UltraNumericEditor>(frm, "UNEHKDOther").Value));
+            Assert.Equal(5m, Helper.GetDBDecimal(Get<UltraNumericEditor>(frm, "UNEHKDLS").Value));
+            Assert.Equal(17m, Helper.GetDBDecimal(Get<UltraNumericEditor>(frm, "UNEHKDAll").Value));
             Assert.Equal(2, Helper.GetDBInt(Get<UltraNumericEditor>(frm, "UNEHwPapers").Value));
 
             UltraGridRow dispatched = Row(frm.UGGoods, "HKEGoodsID", "O3G0");
@@ -273,7 +286,7 @@ namespace HKExpress.Tests
             Get<UltraNumericEditor>(frm, "UNEHKDOther").Value = 0;
             Click(frm, "UBSave");
             Assert.Equal("保存成功!", Messages[2]);
-            Assert.Equal(new[] { "000001 99.00" }, Column(Query("SELECT CONCAT(HKEFeeTypeID, ' ', Amount) FROM HKEBalance WHERE HKEOrderID='O3'")));
+            Assert.Equal(new[] { "000001 99.00", "000004 5.00" }, Column(Query("SELECT CONCAT(HKEFeeTypeID, ' ', Amount) FROM HKEBalance WHERE HKEOrderID='O3' ORDER BY HKEFeeTypeID")));
             Assert.Equal(3, Query("SELECT Pieces FROM HKEGoods WHERE HKEGoodsID='O3G1'").Rows[0][0]);
         }
 
@@ -296,13 +309,19 @@ namespace HKExpress.Tests
             Assert.Equal(new[] { "联系人保存成功!", "联系人保存成功!" }, Messages.ToArray());
             Assert.Equal(new[] { "张三 13900000009", "李四 13800000002", "王五 13700000007" },
                 Column(Query("SELECT CONCAT(ContactName, ' ', ContactPhone) FROM CoagentContact WHERE CoagentID='C00001' ORDER BY CoagentContactID")));
-            frm.UCShipperPic.Text = "王五";
+            Assert.Equal("王五", frm.UCShipperPic.Text);
             Assert.NotNull(frm.UCShipperPic.SelectedRow);
+
+            Get<ComboBoxCoagent>(frm, "UCConsignee").Value = "C00002";
+            ConfirmAnswer = DialogResult.No;
+            Click(frm, "UBSave");
+            Assert.Equal("王五", Query("SELECT ShipperPic FROM HKEOrder").Rows[0][0]);
         }
 
         [Fact]
         public void UnknownCustomerIsAddedThroughTheCustomerDialogAndSelected()
         {
+            Exec("DELETE FROM Coagent");
             frmHKEOrderDetail frm = NewOrder();
             ComboBoxCoagent consignee = Get<ComboBoxCoagent>(frm, "UCConsignee");
             string prefilled = null;
@@ -318,6 +337,9 @@ namespace HKExpress.Tests
             DataRow added = Query("SELECT * FROM Coagent WHERE CoagentShort='新客户'").Rows[0];
             Assert.Equal(added["CoagentID"], consignee.Value);
             Assert.Equal("广州天河", frm.UTEConsigneeAddress.Text);
+            Assert.Null(Get<ComboBoxCoagent>(frm, "UCShipper").Value);
+            Assert.Equal("", frm.UTEShipperAddress.Text);
+            Assert.Null(Get<ComboBoxHz2Py>(LastChild<frmHKEOrderMng>(), "UCShipper").Value);
 
             ConfirmAnswer = DialogResult.No;
             consignee.Text = "没有的客户";
