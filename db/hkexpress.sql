@@ -6,11 +6,6 @@ CREATE TABLE Branch (
   BranchShort VARCHAR(50)
 );
 
-CREATE TABLE Role (
-  RoleID VARCHAR(20) PRIMARY KEY,
-  RoleName VARCHAR(50)
-);
-
 -- 角色拥有的权限
 CREATE TABLE RoleRight (
   RoleID VARCHAR(20),
@@ -136,7 +131,6 @@ SELECT o.*,
 FROM HKEOrder o;
 
 INSERT INTO Branch VALUES ('HK', '香港分公司', '香港'), ('SZ', '深圳分公司', '深圳');
-INSERT INTO Role VALUES ('Admin', '管理员'), ('Clerk', '分公司文员');
 INSERT INTO RoleRight VALUES ('Admin', 'MA16NC01'), ('Admin', 'MA17NC01');
 INSERT INTO RoleSecurity VALUES
   ('Admin', 'frmHKEOrderMng', 'HKEOrderMng', '1=1'),

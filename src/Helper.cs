@@ -107,6 +107,17 @@ namespace DormeVan.WinMain
         }
         #endregion
 
+        #region 查询参数
+        /// <summary>
+        /// 把值加入参数表，返回 SQL 中代表它的参数名 (@p0, @p1, ...)。
+        /// </summary>
+        public static string AddParam(ArrayList values, object value)
+        {
+            values.Add(value);
+            return "@p" + (values.Count - 1);
+        }
+        #endregion
+
         #region 网格
         public static void InitUltraGrid(UltraGrid ug, string caption)
         {

@@ -91,9 +91,9 @@ namespace DormeVan.WinMain
             return Fill(new HKEGoodsData(), "HKEGoods", "SELECT * FROM HKEGoods " + condition);
         }
 
-        public static DataSet GetHKEBalanceByCondition(string condition)
+        public static DataSet GetHKEBalanceByCondition(string condition, params object[] values)
         {
-            return Fill(new HKEBalanceData(), "HKEBalance", "SELECT * FROM HKEBalance " + condition);
+            return Fill(new HKEBalanceData(), "HKEBalance", "SELECT * FROM HKEBalance " + condition, values);
         }
 
         /// <summary>
@@ -129,17 +129,17 @@ namespace DormeVan.WinMain
             return NewID("HKEDispatch", "HKEDispatchID", branchID + "D" + GetServerTime().ToString("yyMMdd"), 4, 0);
         }
 
-        public static DataSet GetHKEDispatchByCondition(string condition)
+        public static DataSet GetHKEDispatchByCondition(string condition, params object[] values)
         {
-            return Fill(new HKEDispatchData(), "HKEDispatch", "SELECT * FROM HKEDispatch " + condition);
+            return Fill(new HKEDispatchData(), "HKEDispatch", "SELECT * FROM HKEDispatch " + condition, values);
         }
 
         /// <summary>
         /// 分拨的货物（HKEVDispatchGoods），表名为 HKEGoods 以便保存。
         /// </summary>
-        public static DataSet GetHKEVDispatchGoodsByCondition(string condition)
+        public static DataSet GetHKEVDispatchGoodsByCondition(string condition, params object[] values)
         {
-            return Fill(new HKEDispatchGoodsData(), "HKEGoods", "SELECT * FROM HKEVDispatchGoods " + condition);
+            return Fill(new HKEDispatchGoodsData(), "HKEGoods", "SELECT * FROM HKEVDispatchGoods " + condition, values);
         }
 
         public static DataSet GetHKETruckByCondition(string condition)
@@ -191,9 +191,9 @@ namespace DormeVan.WinMain
         #endregion
 
         #region 账单
-        public static DataSet GetVCCoagentAccountByCondition(string condition)
+        public static DataSet GetVCCoagentAccountByCondition(string condition, params object[] values)
         {
-            return Fill(new DataSet(), "VCCoagentAccount", "SELECT * FROM VCCoagentAccount " + condition);
+            return Fill(new DataSet(), "VCCoagentAccount", "SELECT * FROM VCCoagentAccount " + condition, values);
         }
 
         /// <summary>

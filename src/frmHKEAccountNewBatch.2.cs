@@ -9,6 +9,9 @@ namespace DormeVan.WinHKExpress
 {
 	public partial class frmHKEAccountNewBatch : DormeVan.WinMain.frmBase
 	{
+        // whereString 中参数 @p0, @p1, ... 的值
+        private object[] whereValues = new object[0];
+
         #region 窗体事件处理
 
         private void frmHKEAccountNewBatch_Load(object sender, System.EventArgs e)
@@ -26,13 +29,15 @@ namespace DormeVan.WinHKExpress
             string conPayModeID = string.Empty;
             string conIsCash = string.Empty;
 
-            if (UCCustomer.SelectedRow == null) conCustomer = "1=1"; else conCustomer = string.Format("{0}='{1}'", "CoagentID", Convert.ToString(UCCustomer.Value).Replace("'", "''"));
-            conConsignDate = string.Format("{0} BETWEEN '{1:yyyy-MM-dd} 00:00:00' AND '{2:yyyy-MM-dd} 23:59:59'", "ConsignDate", UDTEBeginDate.Value, UDTEEndDate.Value);
-            if (UCBranch.SelectedRow == null) conBranchID = "1=1"; else conBranchID = string.Format("{0}='{1}'", "BranchID", Convert.ToString(UCBranch.Value).Replace("'", "''"));
-            if (UCBeginPlace.SelectedRow == null) conBeginPlaceID = "1=1"; else conBeginPlaceID = string.Format("{0}='{1}'", "BeginPlaceID", Convert.ToString(UCBeginPlace.Value).Replace("'", "''"));
-            if (UCDeliveryPlace.SelectedRow == null) conDeliveryPlaceID = "1=1"; else conDeliveryPlaceID = string.Format("{0}='{1}'", "DeliveryPlaceID", Convert.ToString(UCDeliveryPlace.Value).Replace("'", "''"));
-            if (UCHKEPayMode.SelectedRow == null) conPayModeID = "1=1"; else conPayModeID = string.Format("{0}='{1}'", "HKEPayModeID", Convert.ToString(UCHKEPayMode.Value).Replace("'", "''"));
-            conIsCash = string.Format("{0}={1}", "IsCash", UCEIsCash.Checked ? 1 : 0);
+            ArrayList values = new ArrayList();
+            if (UCCustomer.SelectedRow == null) conCustomer = "1=1"; else conCustomer = string.Format("{0}={1}", "CoagentID", Helper.AddParam(values, UCCustomer.Value));
+            conConsignDate = string.Format("{0} BETWEEN {1} AND {2}", "ConsignDate",
+                Helper.AddParam(values, string.Format("{0:yyyy-MM-dd} 00:00:00", UDTEBeginDate.Value)), Helper.AddParam(values, string.Format("{0:yyyy-MM-dd} 23:59:59", UDTEEndDate.Value)));
+            if (UCBranch.SelectedRow == null) conBranchID = "1=1"; else conBranchID = string.Format("{0}={1}", "BranchID", Helper.AddParam(values, UCBranch.Value));
+            if (UCBeginPlace.SelectedRow == null) conBeginPlaceID = "1=1"; else conBeginPlaceID = string.Format("{0}={1}", "BeginPlaceID", Helper.AddParam(values, UCBeginPlace.Value));
+            if (UCDeliveryPlace.SelectedRow == null) conDeliveryPlaceID = "1=1"; else conDeliveryPlaceID = string.Format("{0}={1}", "DeliveryPlaceID", Helper.AddParam(values, UCDeliveryPlace.Value));
+            if (UCHKEPayMode.SelectedRow == null) conPayModeID = "1=1"; else conPayModeID = string.Format("{0}={1}", "HKEPayModeID", Helper.AddParam(values, UCHKEPayMode.Value));
+            conIsCash = string.Format("{0}={1}", "IsCash", Helper.AddParam(values, UCEIsCash.Checked));
 
             string strSecu = Helper.GetSecuString(this.Name, "HKEAccountNewBatch");
             if (strSecu == "")
@@ -44,6 +49,7 @@ namespace DormeVan.WinHKExpress
             whereString = string.Format("WHERE ({0}) AND ({1}) AND ({2}) AND ({3}) AND ({4}) AND ({5}) AND ({6}) AND HKEOrderStatusID<>'Disabled' AND HKEAccountID IS NULL",
                 new object[] { conCustomer, conConsignDate, conBranchID, conBeginPlaceID, conDeliveryPlaceID, conPayModeID, conIsCash });
             whereString += " AND (" + strSecu + ")";
+            whereValues = values.ToArray();
             LoadUGList();
         }
 
@@ -62,13 +68,14 @@ namespace DormeVan.WinHKExpress
 
             #region 按客户分组
             Hashtable htCustomer = new Hashtable();
-            string ids = string.Empty;
+            ArrayList ids = new ArrayList();
+            string idNames = string.Empty;
             foreach (DataRow dr in alChecked)
             {
                 string coagentID = GHelper.GetDBString(dr["CoagentID"]);
                 if (!htCustomer.ContainsKey(coagentID)) htCustomer.Add(coagentID, new ArrayList());
                 ((ArrayList)htCustomer[coagentID]).Add(dr);
-                ids += (ids == "" ? "'" : ",'") + GHelper.GetDBString(dr["HKEBalanceID"]).Replace("'", "''") + "'";
+                idNames += (idNames == "" ? "" : ",") + Helper.AddParam(ids, dr["HKEBalanceID"]);
             }
             #endregion
 
@@ -86,7 +93,7 @@ namespace DormeVan.WinHKExpress
                 drAccount["CreateTime"] = now;
                 dsHKEAccount.Tables["HKEAccount"].Rows.Add(drAccount);
             }
-            DataSet dsHKEBalance = WSLayer.GetHKEBalanceByCondition("WHERE HKEBalanceID IN (" + ids + ")");
+            DataSet dsHKEBalance = WSLayer.GetHKEBalanceByCondition("WHERE HKEBalanceID IN (" + idNames + ")", ids.ToArray());
             if (dsHKEBalance == null) return;
 
             if (WSLayer.SaveHKEAccount(ref dsHKEAccount, ref dsHKEBalance))
@@ -193,7 +200,7 @@ namespace DormeVan.WinHKExpress
 
         private void LoadUGList()
         {
-            dsVCCoagentAccount = WSLayer.GetVCCoagentAccountByCondition(whereString);
+            dsVCCoagentAccount = WSLayer.GetVCCoagentAccountByCondition(whereString, whereValues);
             if (dsVCCoagentAccount == null) return;
             DataColumn dcChecked = new DataColumn("Checked", typeof(bool));
             dcChecked.DefaultValue = false;

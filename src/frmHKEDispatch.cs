@@ -157,27 +157,29 @@ namespace DormeVan.WinHKExpress
 
             if (mode == "M")
             {
-                dsHKEDispatch = WSLayer.GetHKEDispatchByCondition("WHERE HKEDispatchID='" + (this.id ?? "").Replace("'", "''") + "'");
+                dsHKEDispatch = WSLayer.GetHKEDispatchByCondition("WHERE HKEDispatchID=@p0", this.id);
                 SetControlsValue();
                 UCUpdateID.Value = frmMain.operatorID;
                 UDTEUpdateTime.Value = Helper.GetSysTime();
                 this.Text = "分拨(" + UTEHKEOrderDispatchID.Text + ")";
             }
             //本派车单的货物（新增时为空）
-            dsHKEGoods = WSLayer.GetHKEVDispatchGoodsByCondition("WHERE HKEDispatchID='" + UTEHKEOrderDispatchID.Text.Replace("'", "''") + "'");
+            dsHKEGoods = WSLayer.GetHKEVDispatchGoodsByCondition("WHERE HKEDispatchID=@p0", UTEHKEOrderDispatchID.Text);
             LoadUGGoodsDetail();
         }
 
         private void UBQuery_Click(object sender, System.EventArgs e)
         {
             string conGoodsMarkNo, conShipperID, conConsigneeID, conBranchID, conBeginPlaceID, conDeliveryPlaceID, conTimeManner;
-            if (UTEGoodsMarkNo.Text == "") conGoodsMarkNo = "1=1"; else conGoodsMarkNo = string.Format("{0} LIKE '%{1}%'", "GoodsMarkNo", UTEGoodsMarkNo.Text.Replace("'", "''"));
-            if (UCShipper.SelectedRow == null) conShipperID = "1=1"; else conShipperID = string.Format("{0} = '{1}'", "ShipperID", Convert.ToString(UCShipper.Value).Replace("'", "''"));
-            if (UCConsignee.SelectedRow == null) conConsigneeID = "1=1"; else conConsigneeID = string.Format("{0} = '{1}'", "ConsigneeID", Convert.ToString(UCConsignee.Value).Replace("'", "''"));
-            if (UCBranch.SelectedRow == null) conBranchID = "1=1"; else conBranchID = string.Format("{0} = '{1}'", "BranchID", Convert.ToString(UCBranch.Value).Replace("'", "''"));
-            if (UCBeginPlace1.SelectedRow == null) conBeginPlaceID = "1=1"; else conBeginPlaceID = string.Format("{0} = '{1}'", "BeginPlaceID", Convert.ToString(UCBeginPlace1.Value).Replace("'", "''"));
-            if (UCDeliveryPlace1.SelectedRow == null) conDeliveryPlaceID = "1=1"; else conDeliveryPlaceID = string.Format("{0} = '{1}'", "DeliveryPlaceID", Convert.ToString(UCDeliveryPlace1.Value).Replace("'", "''"));
-            if (GHelper.GetDBString(UOSTimeManner.Value) == "All") conTimeManner = "1=1"; else conTimeManner = string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd} 23:59:59'", "ConsignDate", UDTEBeginDate.Value, UDTEEndDate.Value);
+            ArrayList values = new ArrayList();
+            if (UTEGoodsMarkNo.Text == "") conGoodsMarkNo = "1=1"; else conGoodsMarkNo = string.Format("{0} LIKE CONCAT('%', {1}, '%')", "GoodsMarkNo", Helper.AddParam(values, UTEGoodsMarkNo.Text));
+            if (UCShipper.SelectedRow == null) conShipperID = "1=1"; else conShipperID = string.Format("{0} = {1}", "ShipperID", Helper.AddParam(values, UCShipper.Value));
+            if (UCConsignee.SelectedRow == null) conConsigneeID = "1=1"; else conConsigneeID = string.Format("{0} = {1}", "ConsigneeID", Helper.AddParam(values, UCConsignee.Value));
+            if (UCBranch.SelectedRow == null) conBranchID = "1=1"; else conBranchID = string.Format("{0} = {1}", "BranchID", Helper.AddParam(values, UCBranch.Value));
+            if (UCBeginPlace1.SelectedRow == null) conBeginPlaceID = "1=1"; else conBeginPlaceID = string.Format("{0} = {1}", "BeginPlaceID", Helper.AddParam(values, UCBeginPlace1.Value));
+            if (UCDeliveryPlace1.SelectedRow == null) conDeliveryPlaceID = "1=1"; else conDeliveryPlaceID = string.Format("{0} = {1}", "DeliveryPlaceID", Helper.AddParam(values, UCDeliveryPlace1.Value));
+            if (GHelper.GetDBString(UOSTimeManner.Value) == "All") conTimeManner = "1=1"; else conTimeManner = string.Format("{0} BETWEEN {1} AND {2}", "ConsignDate",
+                Helper.AddParam(values, string.Format("{0:yyyy-MM-dd}", UDTEBeginDate.Value)), Helper.AddParam(values, string.Format("{0:yyyy-MM-dd} 23:59:59", UDTEEndDate.Value)));
 
             string secu = Helper.GetSecuString(this.Name, "HKEDispatch");
             if (secu == "")
@@ -187,7 +189,7 @@ namespace DormeVan.WinHKExpress
             }
             string condition = string.Format("WHERE HKEDispatchID IS NULL AND HKEOrderStatusID<>'Disabled' AND ({0}) AND ({1}) AND ({2}) AND ({3}) AND ({4}) AND ({5}) AND ({6}) AND ({7})",
                 conGoodsMarkNo, conShipperID, conConsigneeID, conBranchID, conBeginPlaceID, conDeliveryPlaceID, conTimeManner, secu);
-            DataSet dsQuery = WSLayer.GetHKEVDispatchGoodsByCondition(condition);
+            DataSet dsQuery = WSLayer.GetHKEVDispatchGoodsByCondition(condition, values.ToArray());
             if (dsQuery == null) return;
 
             //保留本派车单的货物和选中的货物，换上新查到的货物

@@ -12,6 +12,16 @@ namespace DormeVan.WebServices
     {
         public static string ConnectionString = ConfigurationManager.AppSettings["ConnectionString"];
 
+        // Sessions read string literals as SQL Server does: a backslash is a plain character (and
+        // the connector, told so, doesn't escape it in parameters).
+        private static MySqlConnection Open()
+        {
+            MySqlConnection conn = new MySqlConnection(new MySqlConnectionStringBuilder(ConnectionString) { NoBackslashEscapes = true }.ConnectionString);
+            conn.Open();
+            new MySqlCommand("SET SESSION sql_mode = CONCAT(@@sql_mode, ',NO_BACKSLASH_ESCAPES')", conn).ExecuteNonQuery();
+            return conn;
+        }
+
         private static MySqlCommand Command(MySqlConnection conn, string sql, object[] values)
         {
             MySqlCommand cmd = new MySqlCommand(sql, conn);
@@ -22,7 +32,7 @@ namespace DormeVan.WebServices
         /// <summary>Fills the table of the data set from a SELECT; values are bound as @p0, @p1, ...</summary>
         public DataSet Fill(DataSet ds, string tableName, string sql, params object[] values)
         {
-            using (MySqlConnection conn = new MySqlConnection(ConnectionString))
+            using (MySqlConnection conn = Open())
             using (MySqlDataAdapter adapter = new MySqlDataAdapter(Command(conn, sql, values)))
                 adapter.Fill(ds, tableName);
             return ds;
@@ -30,11 +40,8 @@ namespace DormeVan.WebServices
 
         public object Scalar(string sql, params object[] values)
         {
-            using (MySqlConnection conn = new MySqlConnection(ConnectionString))
-            {
-                conn.Open();
+            using (MySqlConnection conn = Open())
                 return Command(conn, sql, values).ExecuteScalar();
-            }
         }
 
         public DateTime GetServerTime()
@@ -48,9 +55,8 @@ namespace DormeVan.WebServices
         /// </summary>
         public void Save(params DataTable[] tables)
         {
-            using (MySqlConnection conn = new MySqlConnection(ConnectionString))
+            using (MySqlConnection conn = Open())
             {
-                conn.Open();
                 using (MySqlTransaction tran = conn.BeginTransaction())
                 {
                     foreach (DataTable table in tables)

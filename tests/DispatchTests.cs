@@ -112,6 +112,12 @@ namespace HKExpress.Tests
         {
             frmHKEDispatch f = OpenDispatch("HKD2612130001");
             Get<TextBox>(f, "UTEGoodsMarkNo").Text = "MARK-A";
+            Get<ComboBoxHz2Py>(f, "UCShipper").Value = "C00001";
+            Get<ComboBoxHz2Py>(f, "UCConsignee").Value = "C00002";
+            Get<ComboBoxHz2Py>(f, "UCBranch").Value = "HK";
+            Get<ComboBoxHz2Py>(f, "UCBeginPlace1").Value = "HK";
+            Get<ComboBoxHz2Py>(f, "UCDeliveryPlace1").Value = "SZ";
+            Get<UltraOptionSet>(f, "UOSTimeManner").Value = "Span";
             Click(f, "UBQuery");
             UltraGrid ug = Get<UltraGrid>(f, "UGGoodsDetail");
             Assert.Equal(2, ug.Rows.Count);
@@ -122,6 +128,7 @@ namespace HKExpress.Tests
             Assert.Equal("深圳", g1.Cells["DeliveryPlaceID"].Text);
 
             Get<TextBox>(f, "UTEGoodsMarkNo").Text = "";
+            Get<ComboBoxHz2Py>(f, "UCBranch").Value = null;
             Click(f, "UBQuery");
             Assert.Equal(3, ug.Rows.Count);
             Assert.Null(Goods(f, "G3"));

@@ -146,6 +146,29 @@ namespace HKExpress.Tests
         }
 
         [Fact]
+        public void QuotesAndBackslashesAreTakenAsTyped()
+        {
+            const string typed = @"\')) OR 1=1 #";
+            AddOrder("O1", "HK", "Normal", (string)null);
+            AddOrder("O5", "SZ", "Normal", (string)null);
+            AddOrder("O6", "SZ", "Normal", (string)null);
+            Exec("UPDATE HKEGoods SET GoodsMarkNo=@p0 WHERE HKEOrderID<>'O6'", "X" + typed + "Y");
+            frmHKEOrderDetail frm = FollowOrder("O5");
+            frm.UTEShipperAddress.Text = @"O'Brien\ 九龙";
+            Click(frm, "UBSave");
+            frm = new frmHKEOrderDetail { mode = "M", id = "O5", MdiParent = Main };
+            frm.Show();
+            Assert.Equal(@"O'Brien\ 九龙", frm.UTEShipperAddress.Text);
+
+            frmHKEOrderMng mng = LastChild<frmHKEOrderMng>();
+            SwitchOperator("OP002");
+            Get<UltraTextEditor>(mng, "UTEGoodsMarkNo").Text = typed;
+            Click(mng, "UBQuery");
+            Assert.Equal(new[] { "O5" }, Keys(Get<UltraGrid>(mng, "UGOrder")));
+            Assert.Equal(new[] { "保存成功!" }, Messages.ToArray());
+        }
+
+        [Fact]
         public void SetExportAndCloseWorkOnTheList()
         {
             AddOrder("O1", "HK", "Normal", (string)null);
