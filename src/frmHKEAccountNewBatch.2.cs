@@ -105,7 +105,7 @@ namespace DormeVan.WinHKExpress
 
         private void UBDetail_Click(object sender, System.EventArgs e)
         {
-            if (UGList.Rows.Count == 0 || UGList.ActiveRow == null)
+            if (UGList.Rows.Count == 0 || UGList.ActiveRow == null || UGList.ActiveRow.IsGroupByRow)
             {
                 Helper.MsgInformation("没有可以查看的信息!");
             }

@@ -769,7 +769,7 @@ namespace DormeVan.WinHKExpress
 
         private void UBModify_Click(object sender, System.EventArgs e)
         {
-            if(this.UGDispatch.Rows.Count==0 || this.UGDispatch.ActiveRow == null)
+            if(this.UGDispatch.Rows.Count==0 || this.UGDispatch.ActiveRow == null || this.UGDispatch.ActiveRow.IsGroupByRow)
             {
                 Helper.MsgInformation("没有要查看的数据!");
             }
@@ -810,7 +810,7 @@ namespace DormeVan.WinHKExpress
             if (GHelper.GetDBString(this.UOSTimeManner.Value) == "All")
                 strDt = "1=1";
             else
-                strDt = string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'", "DispatchTime", this.UDTEBeginDate.Value, this.UDTEEndDate.Value);
+                strDt = string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd} 23:59:59'", "DispatchTime", this.UDTEBeginDate.Value, this.UDTEEndDate.Value);
             
             if (this.UCBeginPlace.SelectedRow == null)
                 strBeginPlace = "1=1";

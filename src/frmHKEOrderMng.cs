@@ -1401,7 +1401,7 @@ namespace DormeVan.WinHKExpress
 
 		private void ultraButton1_Click(object sender, System.EventArgs e)
 		{
-			if (UGOrder.Rows.Count ==0)
+			if (UGOrder.Rows.Count ==0 || UGOrder.ActiveRow == null || UGOrder.ActiveRow.IsGroupByRow)
 			{
 				Helper.MsgInformation("没有可以查看的信息!");
 			}
@@ -1438,7 +1438,7 @@ namespace DormeVan.WinHKExpress
 			if (UCBranch.SelectedRow == null) conBranchID = "1=1"; else conBranchID = string.Format("{0} = '{1}'", "BranchID", SqlValue(UCBranch.Value));
             if (UCBeginPlace.SelectedRow == null) conBeginPlaceID = "1=1"; else conBeginPlaceID = string.Format("{0} = '{1}'", "BeginPlaceID", SqlValue(UCBeginPlace.Value));
             if (UCDeliveryPlace.SelectedRow == null) conDeliveryPlaceID = "1=1"; else conDeliveryPlaceID = string.Format("{0} = '{1}'", "DeliveryPlaceID", SqlValue(UCDeliveryPlace.Value));
-			if (UOSTimeManner.Value.ToString() == "All") conTimeManner="1=1"; else conTimeManner = string.Format("{0} BETWEEN '{1}' AND '{2}'", "ConsignDate", Convert.ToString(UDTEBeginDate.Value), Convert.ToString(UDTEEndDate.Value));
+			if (UOSTimeManner.Value.ToString() == "All") conTimeManner="1=1"; else conTimeManner = string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd} 23:59:59'", "ConsignDate", UDTEBeginDate.Value, UDTEEndDate.Value);
 			if (GHelper.GetDBString(UOSOrderStatus.Value) == "All") conOrderStatus="1=1";
             else if (GHelper.GetDBString(UOSOrderStatus.Value) == "Ready") conOrderStatus = " HKEOrderStatusID<>'Disabled' and HKEOrderID in (select HKEOrderID from HKEGoods g where o.HKEOrderID=g.HKEOrderID and HKEDispatchID is null) ";
             else conOrderStatus = string.Format("{0}='Disabled'", "HKEOrderStatusID");
@@ -1469,6 +1469,8 @@ namespace DormeVan.WinHKExpress
 			{
 				UDTEBeginDate.Enabled = true;
 				UDTEEndDate.Enabled = true;
+				UDTEBeginDate.Value = Helper.GetSysTime();
+				UDTEEndDate.Value = Helper.GetSysTime();
 			}
 		}
 

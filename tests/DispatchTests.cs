@@ -75,7 +75,6 @@ namespace HKExpress.Tests
         {
             frmHKEDispatchMng mng = OpenMng();
             Get<UltraOptionSet>(mng, "UOSTimeManner").Value = "Span";
-            Get<UltraDateTimeEditor>(mng, "UDTEEndDate").Value = DateTime.Today.AddDays(1);
             Click(mng, "UBQuery");
             Assert.Equal(2, Get<UltraGrid>(mng, "UGDispatch").Rows.Count);
             Main.Dispose();

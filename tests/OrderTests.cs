@@ -111,7 +111,7 @@ namespace HKExpress.Tests
             Get<ComboBoxHz2Py>(mng, "UCBranch").Value = "HK";
             Get<UltraOptionSet>(mng, "UOSTimeManner").Value = "Span";
             Get<UltraDateTimeEditor>(mng, "UDTEBeginDate").Value = DateTime.Today;
-            Get<UltraDateTimeEditor>(mng, "UDTEEndDate").Value = DateTime.Today.AddDays(1);
+            Get<UltraDateTimeEditor>(mng, "UDTEEndDate").Value = DateTime.Today;
             Click(mng, "UBQuery");
             Assert.Equal(new[] { "O3" }, Keys(grid));
             Assert.Empty(Messages);
