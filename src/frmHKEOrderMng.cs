@@ -27,14 +27,14 @@ namespace DormeVan.WinHKExpress
 		private Infragistics.Win.Misc.UltraLabel ultraLabel4;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel2;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel3;
-		protected Infragistics.Win.Misc.UltraButton UBAccountDetail;
+		protected Infragistics.Win.Misc.UltraButton UBNew;
 		protected Infragistics.Win.Misc.UltraButton UBQuery;
 		protected Infragistics.Win.Misc.UltraButton UBClose;
 		protected Infragistics.Win.Misc.UltraButton UBExport;
 		private Infragistics.Win.Misc.UltraButton UBSet;
 		private Infragistics.Win.UltraWinEditors.UltraOptionSet UOSTimeManner;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel5;
-        protected Infragistics.Win.Misc.UltraButton ultraButton1;
+        protected Infragistics.Win.Misc.UltraButton UBFollow;
 		private C1.Win.C1Sizer.C1SizerLight c1SizerLight1;
 		private Infragistics.Win.UltraWinGrid.UltraGrid UGOrder;
 		public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEGoodsMarkNo;
@@ -50,7 +50,7 @@ namespace DormeVan.WinHKExpress
 		/// Required designer variable.
 		/// </summary>
         private System.ComponentModel.IContainer components;
-        private System.Data.DataSet deorder;
+        private System.Data.DataSet dsOrder;
 		#endregion
 
 		#region 窗口构造函数
@@ -302,8 +302,8 @@ namespace DormeVan.WinHKExpress
             Infragistics.Win.Appearance appearance140 = new Infragistics.Win.Appearance();
             this.UGOrder = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.ultraButton1 = new Infragistics.Win.Misc.UltraButton();
-            this.UBAccountDetail = new Infragistics.Win.Misc.UltraButton();
+            this.UBFollow = new Infragistics.Win.Misc.UltraButton();
+            this.UBNew = new Infragistics.Win.Misc.UltraButton();
             this.UBQuery = new Infragistics.Win.Misc.UltraButton();
             this.UBExport = new Infragistics.Win.Misc.UltraButton();
             this.UBSet = new Infragistics.Win.Misc.UltraButton();
@@ -543,8 +543,8 @@ namespace DormeVan.WinHKExpress
             // 
             // groupBox1
             // 
-            this.groupBox1.Controls.Add(this.ultraButton1);
-            this.groupBox1.Controls.Add(this.UBAccountDetail);
+            this.groupBox1.Controls.Add(this.UBFollow);
+            this.groupBox1.Controls.Add(this.UBNew);
             this.groupBox1.Controls.Add(this.UBQuery);
             this.groupBox1.Controls.Add(this.UBExport);
             this.groupBox1.Controls.Add(this.UBSet);
@@ -556,39 +556,39 @@ namespace DormeVan.WinHKExpress
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "操作区";
             // 
-            // ultraButton1
+            // UBFollow
             // 
-            this.ultraButton1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.UBFollow.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             appearance100.Image = ((object)(resources.GetObject("appearance31.Image")));
             appearance100.ImageAlpha = Infragistics.Win.Alpha.Opaque;
             appearance100.ImageHAlign = Infragistics.Win.HAlign.Left;
             appearance100.ImageVAlign = Infragistics.Win.VAlign.Middle;
-            this.ultraButton1.Appearance = appearance100;
-            this.ultraButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
-            this.ultraButton1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.ultraButton1.Location = new System.Drawing.Point(96, 42);
-            this.ultraButton1.Name = "ultraButton1";
-            this.ultraButton1.Size = new System.Drawing.Size(72, 23);
-            this.ultraButton1.TabIndex = 3;
-            this.ultraButton1.Text = "跟进";
-            this.ultraButton1.Click += new System.EventHandler(this.ultraButton1_Click);
+            this.UBFollow.Appearance = appearance100;
+            this.UBFollow.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
+            this.UBFollow.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.UBFollow.Location = new System.Drawing.Point(96, 42);
+            this.UBFollow.Name = "UBFollow";
+            this.UBFollow.Size = new System.Drawing.Size(72, 23);
+            this.UBFollow.TabIndex = 3;
+            this.UBFollow.Text = "跟进";
+            this.UBFollow.Click += new System.EventHandler(this.UBFollow_Click);
             // 
-            // UBAccountDetail
+            // UBNew
             // 
-            this.UBAccountDetail.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.UBNew.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             appearance121.Image = ((object)(resources.GetObject("appearance32.Image")));
             appearance121.ImageAlpha = Infragistics.Win.Alpha.Opaque;
             appearance121.ImageHAlign = Infragistics.Win.HAlign.Left;
             appearance121.ImageVAlign = Infragistics.Win.VAlign.Middle;
-            this.UBAccountDetail.Appearance = appearance121;
-            this.UBAccountDetail.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
-            this.UBAccountDetail.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.UBAccountDetail.Location = new System.Drawing.Point(12, 42);
-            this.UBAccountDetail.Name = "UBAccountDetail";
-            this.UBAccountDetail.Size = new System.Drawing.Size(72, 23);
-            this.UBAccountDetail.TabIndex = 2;
-            this.UBAccountDetail.Text = "新增";
-            this.UBAccountDetail.Click += new System.EventHandler(this.UBAccountDetail_Click);
+            this.UBNew.Appearance = appearance121;
+            this.UBNew.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
+            this.UBNew.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.UBNew.Location = new System.Drawing.Point(12, 42);
+            this.UBNew.Name = "UBNew";
+            this.UBNew.Size = new System.Drawing.Size(72, 23);
+            this.UBNew.TabIndex = 2;
+            this.UBNew.Text = "新增";
+            this.UBNew.Click += new System.EventHandler(this.UBNew_Click);
             // 
             // UBQuery
             // 
@@ -1353,7 +1353,7 @@ namespace DormeVan.WinHKExpress
             this.Controls.Add(this.groupBox4);
             this.Name = "frmHKEOrderMng";
             this.Text = "中港快递货单管理";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.frmHKEOrderMng_Load);
             ((System.ComponentModel.ISupportInitialize)(this.UGOrder)).EndInit();
             this.groupBox1.ResumeLayout(false);
             this.groupBox7.ResumeLayout(false);
@@ -1376,7 +1376,7 @@ namespace DormeVan.WinHKExpress
 		#endregion
 
 		
-		private void Form1_Load(object sender, System.EventArgs e)
+		private void frmHKEOrderMng_Load(object sender, System.EventArgs e)
 		{
 			InitControl();
 		}
@@ -1391,7 +1391,7 @@ namespace DormeVan.WinHKExpress
             Helper.BindUCCode(UCDeliveryPlace, "HKERegion");
 		}
 
-		private void UBAccountDetail_Click(object sender, System.EventArgs e)
+		private void UBNew_Click(object sender, System.EventArgs e)
 		{
 			frmHKEOrderDetail frm = new frmHKEOrderDetail();
 			frm.MdiParent = this.MdiParent;
@@ -1399,7 +1399,7 @@ namespace DormeVan.WinHKExpress
 			frm.Show();
 		}
 
-		private void ultraButton1_Click(object sender, System.EventArgs e)
+		private void UBFollow_Click(object sender, System.EventArgs e)
 		{
 			if (UGOrder.Rows.Count ==0 || UGOrder.ActiveRow == null || UGOrder.ActiveRow.IsGroupByRow)
 			{
@@ -1422,7 +1422,6 @@ namespace DormeVan.WinHKExpress
 
 		private void UBQuery_Click(object sender, System.EventArgs e)
 		{
-			string secu = "";
 			string conGoodsMarkNo = string.Empty;
 			string conShipperID = string.Empty;
 			string conConsigneeID = string.Empty;
@@ -1447,12 +1446,11 @@ namespace DormeVan.WinHKExpress
             if (SecuStr == "") { Helper.MsgInformation("没有配置权限，请在角色管理中检查是否配置了货单的查询权限！"); return; }
             else
             {
-                secu = secu + " AND (" + SecuStr + ")";
                 oCondition = " o WHERE ({0}) AND ({1}) AND ({2}) AND ({3}) AND ({4}) AND ({5}) AND ({6}) AND ({7})";
                 oCondition = string.Format(oCondition, new object[] { conGoodsMarkNo, conShipperID, conConsigneeID, conBranchID, conBeginPlaceID, conDeliveryPlaceID, conTimeManner, conOrderStatus });
-                oCondition = oCondition + secu;
+                oCondition = oCondition + " AND (" + SecuStr + ")";
 
-                deorder = WSLayer.GetHKEVOrderByCondition(oCondition);
+                dsOrder = WSLayer.GetHKEVOrderByCondition(oCondition);
                 InitUGOrder();
                 LoadUGOrder();
             }
@@ -1558,7 +1556,7 @@ namespace DormeVan.WinHKExpress
 
 		private void LoadUGOrder()
 		{
-            UGOrder.DataSource = deorder.Tables["HKEVOrder"].DefaultView;
+            UGOrder.DataSource = dsOrder.Tables["HKEVOrder"].DefaultView;
             UGOrder.DataBind();
 		}
 

@@ -66,7 +66,7 @@ namespace HKExpress.Tests
 
         private frmHKEOrderDetail NewOrder()
         {
-            Click(OpenOrderMng(), "UBAccountDetail");
+            Click(OpenOrderMng(), "UBNew");
             return LastChild<frmHKEOrderDetail>();
         }
 
@@ -77,7 +77,7 @@ namespace HKExpress.Tests
             Click(mng, "UBQuery");
             UltraGrid grid = Get<UltraGrid>(mng, "UGOrder");
             grid.ActiveRow = Row(grid, "HKEOrderID", id);
-            Click(mng, "ultraButton1");
+            Click(mng, "UBFollow");
             return LastChild<frmHKEOrderDetail>();
         }
 
