@@ -855,9 +855,9 @@ namespace DormeVan.WinHKExpress
             Infragistics.Win.ValueListsCollection vList = this.UGDispatch.DisplayLayout.ValueLists;
             vList.Clear();
 
-            Infragistics.Win.ValueList vlhkeDiapatchStatus = vList.Add("HKEDispatchStatus");
-            foreach (DataRow drhkeDiapatchStatus in frmMain.memoryDB.Tables["HKEDispatchStatus"].Rows)
-                vlhkeDiapatchStatus.ValueListItems.Add(drhkeDiapatchStatus["ID"].ToString(), drhkeDiapatchStatus["DefCN"].ToString());
+            Infragistics.Win.ValueList vlHKEDispatchStatus = vList.Add("HKEDispatchStatus");
+            foreach (DataRow drHKEDispatchStatus in frmMain.memoryDB.Tables["HKEDispatchStatus"].Rows)
+                vlHKEDispatchStatus.ValueListItems.Add(drHKEDispatchStatus["ID"].ToString(), drHKEDispatchStatus["DefCN"].ToString());
 
             Infragistics.Win.ValueList vlOperator = vList.Add("Operator");
             foreach (DataRow drUser in frmMain.memoryDB.Tables["Operator"].Rows)
