@@ -615,7 +615,7 @@ namespace DormeVan.WinHKExpress
 			frm.drCoagentP = dr;
 			if(DialogResult.OK == frm.ShowDialog())
 			{
-				Helper.BindUCCoagent((LHHComLib.ComboBoxHz2Py)UCCoagent, "IsHKECustomer");
+				Helper.BindUCCoagent(UCCoagent, "IsHKECustomer");
 				UCCoagent.Value = frm.id;
 			}
 		}

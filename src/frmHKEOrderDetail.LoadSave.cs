@@ -474,8 +474,7 @@ namespace DormeVan.WinHKExpress
             // different contact.
             if (UCConsigneePic.SelectedRow != null)
             {
-                Infragistics.Win.UltraWinGrid.UltraGridRow dr = UCConsigneePic.SelectedRow;
-                UTEConsigneeTel.Text = dr.Cells["ContactPhone"].Text;
+                UTEConsigneeTel.Text = UCConsigneePic.SelectedRow.Cells["ContactPhone"].Text;
             }
             else
                 UTEConsigneeTel.Text = "";
@@ -487,8 +486,7 @@ namespace DormeVan.WinHKExpress
             #region 通过寄件人联系人获取电话
             if (UCShipperPic.SelectedRow != null)
             {
-                Infragistics.Win.UltraWinGrid.UltraGridRow dr = UCShipperPic.SelectedRow;
-                UTEShipperTel.Text = dr.Cells["ContactPhone"].Text;
+                UTEShipperTel.Text = UCShipperPic.SelectedRow.Cells["ContactPhone"].Text;
             }
             else
                 UTEShipperTel.Text = "";

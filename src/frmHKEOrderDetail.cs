@@ -61,8 +61,8 @@ namespace DormeVan.WinHKExpress
         private UltraLabel ultraLabel98;
         private IContainer components;
         /// <summary>
-        /// These DataSets are filled and bound elsewhere; the form itself holds no logic that reads
-        /// or writes them.
+        /// The order, its goods lines and its fee rows: SetDefaultValue fills them, UBSave_Click
+        /// saves them.
         /// </summary>
         private DataSet dsHKEBalance;
         private DataSet dsHKEGoods;
@@ -108,7 +108,7 @@ namespace DormeVan.WinHKExpress
         private UltraNumericEditor UNEHKDHurry;
         private UltraNumericEditor UNERMBHurry;
         /// <summary>
-        /// Holds the exchange rate that ties each paired HKD and RMB charge editor together.
+        /// The HKD exchange rate, saved with the order.
         /// </summary>
         private UltraNumericEditor UNEHKDExchangeRate;
         public UltraTextEditor UTEHKEOrderID;
